@@ -24,15 +24,17 @@ public class SiteFixture : IDisposable
         while (!File.Exists(Path.Combine(Root, "run.sh")))
             Root = Path.GetDirectoryName(Root.TrimEnd('/'));
         host = Process.Start(new ProcessStartInfo(Path.Combine(Root, "run.sh")) { WorkingDirectory = Root });
-        for (var tries = 0; ; tries++)
+        for (var tries = 0; tries < 120; tries++)
         {
             try
             {
                 if (Client.GetAsync(PageUrl).Result.IsSuccessStatusCode) return;
             }
-            catch (AggregateException) when (tries < 120) { }
+            catch (AggregateException) { }
             Thread.Sleep(500);
         }
+        Dispose();
+        throw new TimeoutException(PageUrl + " did not answer");
     }
 
     public void Dispose()
