@@ -5,6 +5,8 @@ using System.Web.UI.WebControls;
 
 public partial class passwords_Shared_viewpasswords : System.Web.UI.Page
 {
+    static readonly object AuditLogLock = new object();
+
     protected HtmlInputHidden hiddenPasswordField;
     protected HtmlAnchor AddAuditLink;
     protected HtmlGenericControl outerPageContainer;
@@ -14,7 +16,14 @@ public partial class passwords_Shared_viewpasswords : System.Web.UI.Page
 
     protected void AddAuditEvent(object sender, EventArgs e)
     {
-        File.AppendAllText(Server.MapPath("~/App_Data/Auditing.log"),
-            DateTime.UtcNow.ToString("o") + "\t" + PasswordID.Text + "\t" + TheValue.Text + Environment.NewLine);
+        lock (AuditLogLock)
+            File.AppendAllText(Server.MapPath("~/App_Data/Auditing.log"),
+                DateTime.UtcNow.ToString("o") + "\t" + EscapeField(PasswordID.Text) + "\t" + EscapeField(TheValue.Text) + Environment.NewLine);
+    }
+
+    // One field of an audit line: backslashes, tabs and line breaks escaped so that each event stays one line of tab-separated fields.
+    static string EscapeField(string text)
+    {
+        return text.Replace("\\", "\\\\").Replace("\t", "\\t").Replace("\r", "\\r").Replace("\n", "\\n");
     }
 }

@@ -81,7 +81,7 @@ public class ViewPasswordsTests : IClassFixture<SiteFixture>
     }
 
     [Fact]
-    public async Task AddAuditLinkPostBacksAppendAuditLinesAndOtherPostBacksDoNot()
+    public async Task AddAuditLinkPostBacksAppendOneEscapedLineEachAndOtherPostBacksDoNot()
     {
         var log = Path.Combine(site.Root, "site", "App_Data", "Auditing.log");
         var before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
@@ -89,12 +89,14 @@ public class ViewPasswordsTests : IClassFixture<SiteFixture>
         var page = await site.Client.GetStringAsync(SiteFixture.PageUrl);
         page = await PostBack(page, "AddAuditLink", "7", "Password copied <to clipboard>");
         page = await PostBack(page, "AddAuditLink", "8", "Password viewed");
-        await PostBack(page, "GetValueButton", "9", "Not audited");
+        page = await PostBack(page, "AddAuditLink", "9", "Copied\tfirst line\r\nsecond line");
+        await PostBack(page, "GetValueButton", "10", "Not audited");
 
         var added = File.ReadAllLines(log).Skip(before).Select(line => line.Split('\t')).ToArray();
-        Assert.Equal(2, added.Length);
+        Assert.Equal(3, added.Length);
         Assert.Equal(new[] { "7", "Password copied <to clipboard>" }, added[0].Skip(1));
         Assert.Equal(new[] { "8", "Password viewed" }, added[1].Skip(1));
+        Assert.Equal(new[] { "9", @"Copied\tfirst line\r\nsecond line" }, added[2].Skip(1));
         Assert.All(added, fields => DateTime.Parse(fields[0]));
     }
 }
